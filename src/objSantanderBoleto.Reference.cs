@@ -1006,6 +1006,9 @@ namespace lormero.Negocio.objSantanderBoleto {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void registraTituloCompletedEventHandler(object sender, registraTituloCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class registraTituloCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1026,6 +1029,9 @@ namespace lormero.Negocio.objSantanderBoleto {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void consultaTituloCompletedEventHandler(object sender, consultaTituloCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class consultaTituloCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1044,6 +1050,9 @@ namespace lormero.Negocio.objSantanderBoleto {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
+    public delegate void getVersionCompletedEventHandler(object sender, getVersionCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
